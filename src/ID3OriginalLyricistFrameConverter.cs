@@ -1,0 +1,23 @@
+using System;
+using UltraID3Lib = HundredMilesSoftware.UltraID3Lib;
+
+namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific {
+    /// <summary>
+    /// Round-trips the original lyricist text together with its flags and encoding.
+    /// </summary>
+    internal class ID3OriginalLyricistFrameConverter : FrameStringExpandableConverter {
+        public override FrameString GetFrameString(UltraID3Lib.ID3Frame frame) {
+            // The cast throws if a different frame type is passed in.
+            var f = (UltraID3Lib.ID3OriginalLyricistFrame)frame;
+            return new FrameString(f.OriginalLyricist, f.FrameFlags, f.TextEncodingType);
+        }
+
+        public override UltraID3Lib.ID3Frame GetFrameFromFrameString(FrameString fs) {
+            // Encoding goes in through the constructor, so it is set before the text.
+            var f = new UltraID3Lib.ID3OriginalLyricistFrame(fs.TextEncoding);
+            f.OriginalLyricist = fs.Text;
+            f.FrameFlags = fs.Flags;
+            return f;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using HundredMilesSoftware.UltraID3Lib;
+
+namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific {
+    /// <summary>
+    /// Edits the size in bytes as text. A missing value is shown as an empty string.
+    /// </summary>
+    class ID3SizeBytesFrameConverter : FrameStringExpandableConverter {
+        #region FrameStringExpandableConverter specific
+        public override FrameString GetFrameString(ID3Frame frame) {
+            ID3SizeBytesFrame sizeBytes = (ID3SizeBytesFrame)frame;
+            return new FrameString((sizeBytes.SizeBytes == null) ? "" : sizeBytes.SizeBytes.ToString(), sizeBytes.FrameFlags, sizeBytes.TextEncodingType);
+        }
+
+        public override ID3Frame GetFrameFromFrameString(FrameString fs) {
+            ID3SizeBytesFrame newFrame = new ID3SizeBytesFrame();
+            newFrame.TextEncodingType = fs.TextEncoding;
+            // Convert.ToInt64 throws FormatException on non-numeric text and OverflowException
+            // outside the long range.
+            newFrame.SizeBytes = Convert.ToInt64(fs.Text);
+            newFrame.FrameFlags = fs.Flags;
+            return newFrame;
+        }
+        #endregion
+    }
+}
