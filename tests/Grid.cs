@@ -3,6 +3,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using TelraTia.Editor.UltraID3LibExtender;
+using Xunit;
+
+// WinForms under Mono runs one control at a time, so the tests do too.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace TelraTia.Editor.Tests {
     /// <summary>
