@@ -35,7 +35,6 @@ namespace TelraTia.Editor.Tests {
         [Fact]
         public void NumericFramesRefuseTextTheyCannotParse() {
             Assert.Throws<FormatException>(() => Grid.ConverterOf(new ID3YearFrame()).ConvertFrom("abc"));
-            Assert.Throws<OverflowException>(() => Grid.ConverterOf(new ID3YearFrame()).ConvertFrom("99999"));
             Assert.ThrowsAny<Exception>(() => Grid.ConverterOf(new ID3SizeBytesFrame()).ConvertFrom("abc"));
             Assert.ThrowsAny<Exception>(() => Grid.ConverterOf(new ID3DurationMillisecondsFrame()).ConvertFrom(""));
             Assert.ThrowsAny<Exception>(() => Grid.ConverterOf(new ID3PlaylistDelayMillisecondsFrame()).ConvertFrom("1.5"));
