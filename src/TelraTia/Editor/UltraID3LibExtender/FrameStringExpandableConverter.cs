@@ -32,12 +32,11 @@ namespace TelraTia.Editor.UltraID3LibExtender {
             if (context != null && context.PropertyDescriptor != null) {
                 edited = context.PropertyDescriptor.GetValue(context.Instance) as ID3Frame;
             }
-            FrameString fs = new FrameString((string)value, default(FrameFlags), Helper.DefaultTextEncoding);
-            if (edited != null) {
-                FrameString editedFs = GetFrameString(edited);
-                fs = new FrameString((string)value, editedFs.Flags, editedFs.TextEncoding);
+            if (edited == null) {
+                return GetFrameFromFrameString(new FrameString((string)value, default(FrameFlags), Helper.DefaultTextEncoding));
             }
-            return GetFrameFromFrameString(fs);
+            FrameString editedFs = GetFrameString(edited);
+            return GetFrameFromFrameString(new FrameString((string)value, editedFs.Flags, editedFs.TextEncoding));
         }
     }
 }
