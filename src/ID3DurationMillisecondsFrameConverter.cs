@@ -33,8 +33,8 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific
         }
 
         /// <summary>
-        /// Text must parse as a whole number; empty or non-numeric input makes the conversion
-        /// throw, so clearing the field is not accepted.
+        /// Text must parse as a whole number, and non-numeric input makes the conversion throw;
+        /// empty text, as shown for an unset duration, leaves the duration unset.
         /// </summary>
         public override ID3Frame GetFrameFromFrameString(FrameString fs)
         {
@@ -45,7 +45,7 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific
             // The frame is built without an encoding, so the encoding is set from the string
             // afterwards.
             oFrame.TextEncodingType = fs.TextEncoding;
-            oFrame.DurationMilliseconds = Conversions.ToLong(fs.Text);
+            oFrame.DurationMilliseconds = (fs.Text == "") ? (long?)null : Conversions.ToLong(fs.Text);
             oFrame.FrameFlags = fs.Flags;
             oReturnValue = oFrame;
             return oReturnValue;

@@ -20,9 +20,9 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific {
         public override UltraID3Lib.ID3Frame GetFrameFromFrameString(FrameString fs) {
             var f = new UltraID3Lib.ID3PlaylistDelayMillisecondsFrame();
             f.TextEncodingType = fs.TextEncoding;
-            // Parsing empty or non-numeric text, or a value outside the range of long, throws, so
-            // the edit fails; this includes saving back the empty text shown for a null delay.
-            f.PlaylistDelayMilliseconds = long.Parse(fs.Text, System.Globalization.CultureInfo.InvariantCulture);
+            // Empty text, as shown for a null delay, gives a null delay again. Parsing non-numeric
+            // text, or a value outside the range of long, throws, so the edit fails.
+            f.PlaylistDelayMilliseconds = (fs.Text == "") ? (long?)null : long.Parse(fs.Text, System.Globalization.CultureInfo.InvariantCulture);
             f.FrameFlags = fs.Flags;
             return f;
         }

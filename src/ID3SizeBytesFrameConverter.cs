@@ -15,9 +15,9 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific {
         public override ID3Frame GetFrameFromFrameString(FrameString fs) {
             ID3SizeBytesFrame newFrame = new ID3SizeBytesFrame();
             newFrame.TextEncodingType = fs.TextEncoding;
-            // Convert.ToInt64 throws FormatException on non-numeric text and OverflowException
-            // outside the long range.
-            newFrame.SizeBytes = Convert.ToInt64(fs.Text);
+            // Empty text, as shown for a missing value, stays missing. Convert.ToInt64 throws
+            // FormatException on non-numeric text and OverflowException outside the long range.
+            newFrame.SizeBytes = (fs.Text == "") ? (long?)null : Convert.ToInt64(fs.Text);
             newFrame.FrameFlags = fs.Flags;
             return newFrame;
         }

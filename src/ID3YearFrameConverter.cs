@@ -15,9 +15,9 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific {
         public override ID3Frame GetFrameFromFrameString(FrameString fs) {
             ID3YearFrame yrFrame = new ID3YearFrame();
             yrFrame.TextEncodingType = fs.TextEncoding;
-            // Convert.ToInt16 throws on non-numeric text and on years outside the short range of
-            // -32768 to 32767.
-            yrFrame.Year = Convert.ToInt16(fs.Text);
+            // Empty text, as shown for a missing year, stays missing. Convert.ToInt16 throws on
+            // non-numeric text and on years outside the short range of -32768 to 32767.
+            yrFrame.Year = (fs.Text == "") ? (short?)null : Convert.ToInt16(fs.Text);
             yrFrame.FrameFlags = fs.Flags;
             return yrFrame;
         }

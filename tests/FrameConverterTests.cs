@@ -36,7 +36,7 @@ namespace TelraTia.Editor.Tests {
         public void NumericFramesRefuseTextTheyCannotParse() {
             Assert.Throws<FormatException>(() => Grid.ConverterOf(new ID3YearFrame()).ConvertFrom("abc"));
             Assert.ThrowsAny<Exception>(() => Grid.ConverterOf(new ID3SizeBytesFrame()).ConvertFrom("abc"));
-            Assert.ThrowsAny<Exception>(() => Grid.ConverterOf(new ID3DurationMillisecondsFrame()).ConvertFrom(""));
+            Assert.Null(((ID3DurationMillisecondsFrame)Grid.ConverterOf(new ID3DurationMillisecondsFrame()).ConvertFrom("")).DurationMilliseconds);
             Assert.ThrowsAny<Exception>(() => Grid.ConverterOf(new ID3PlaylistDelayMillisecondsFrame()).ConvertFrom("1.5"));
             Assert.Equal(1500L, ((ID3DurationMillisecondsFrame)Grid.ConverterOf(new ID3DurationMillisecondsFrame()).ConvertFrom("1500")).DurationMilliseconds);
         }

@@ -36,6 +36,7 @@ namespace TelraTia.Editor.UltraID3LibExtender.TypeEditors
 				picker.Value = DateTime.Today.AddHours(duration.Hours).AddMinutes(duration.Minutes);
 				svc.DropDownControl(picker);
 				value = new TimeSpan(picker.Value.Hour, picker.Value.Minute, 0);
+				picker.Dispose();
 			}
 			return value;
 		}

@@ -35,6 +35,7 @@ namespace TelraTia.Editor.UltraID3LibExtender.TypeEditors
 				if (!( genreList.SelectedItem == null)) {
 					value = genreList.SelectedItem;
 				}
+				genreList.Dispose();
 			}
 			return value;
 		}

@@ -38,6 +38,7 @@ public class LanguageEditor : UITypeEditor
 				// DropDownControl blocks until the drop-down closes. If the user picks nothing,
 				// LanguageCode still holds the incoming value, so the field is unchanged.
 				value = languagectrl.LanguageCode;
+				languagectrl.Dispose();
 			}
 			return value;
 		}
@@ -151,7 +152,8 @@ namespace TelraTia.Editor.UltraID3LibExtender.TypeEditors
 			this.LanguageCode = languagecode;
 			// This must run after LanguageCode is set, because the current code is compared
 			// against each entry to preselect it. Setting SelectedItem raises
-			// SelectedIndexChanged, which writes the same code back.
+			// SelectedIndexChanged, which writes the same code back and, with no editor service
+			// yet, leaves the drop-down open.
 			this.LoadLanguages();
 			this.editorService = editorService;
 		}
@@ -190,6 +192,9 @@ namespace TelraTia.Editor.UltraID3LibExtender.TypeEditors
 				language = str.Substring(i + 3, 3);
 			}
 			LanguageCode = language;
+			if (!( editorService == null)) {
+				editorService.CloseDropDown();
+			}
 		}
 
 	}
