@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing.Design;
 using System.Windows.Forms.Design;
 
-using Microsoft.VisualBasic.CompilerServices;
-
 
 #region "LanguageEditor"
 
@@ -32,7 +30,7 @@ public class LanguageEditor : UITypeEditor
 			// untouched.
 			if (!( svc == null)) {
 				//Create an instance of the UserControl.
-				LanguageControl languagectrl = new LanguageControl(Conversions.ToString(value), svc);
+				LanguageControl languagectrl = new LanguageControl((string)value, svc);
 				//Pop up the drop-down editor.
 				svc.DropDownControl(languagectrl);
 				// DropDownControl blocks until the drop-down closes. If the user picks nothing,
@@ -134,20 +132,16 @@ namespace TelraTia.Editor.UltraID3LibExtender.TypeEditors
 
 		private IContainer components;
 		private System.Windows.Forms.Design.IWindowsFormsEditorService editorService;
-		private bool disableRefresh;
 		private string _languagecode;
 		[System.Runtime.CompilerServices.AccessedThroughProperty("lblLanguage")]
 		private System.Windows.Forms.Label _lblLanguage;
 		[System.Runtime.CompilerServices.AccessedThroughProperty("LanguageList")]
 		private System.Windows.Forms.ComboBox _LanguageList;
-		private static System.Collections.ArrayList __ENCList = new System.Collections.ArrayList();
 
 		//NOTE:  Any added event handlers must not be inside the
 		//InitializeComponent procedure above.
 		public LanguageControl(string languagecode, System.Windows.Forms.Design.IWindowsFormsEditorService editorService)
 		{
-			__ENCList.Add(new WeakReference(this));
-			disableRefresh = false;
 			this.InitializeComponent();
 			this.LanguageCode = languagecode;
 			// This must run after LanguageCode is set, because the current code is compared
@@ -172,7 +166,7 @@ namespace TelraTia.Editor.UltraID3LibExtender.TypeEditors
 				this.LanguageList.Items.Add(lang);
 				// The comparison is binary and case-sensitive, so only an exact code match is
 				// preselected.
-				if (Operators.CompareString(this.LanguageCode, language.Code, false) == 0) {
+				if (this.LanguageCode == language.Code) {
 					this.LanguageList.SelectedItem = lang;
 				}
 			}
@@ -180,7 +174,7 @@ namespace TelraTia.Editor.UltraID3LibExtender.TypeEditors
 
 		private void LanguageList_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			string str = Conversions.ToString(LanguageList.SelectedItem);
+			string str = (string)LanguageList.SelectedItem;
 			string language = "";
 			// The last hyphen is used so that a hyphen inside a language name does not split the
 			// entry early.
