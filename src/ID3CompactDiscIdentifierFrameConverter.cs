@@ -24,7 +24,7 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific
             MCDIFrameFormats oFormat;
             PropertyDescriptorCollection oReturnValue;
 
-            Attribute[] attrs = new Attribute[] {};
+            Attribute[] attrs;
             System.Exception exc;
 
             // If the value is not this frame type, the format falls back to the enum default and
@@ -39,9 +39,9 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific
             }
 
             oReturnValue = new PropertyDescriptorCollection(null);
-            foreach (PropertyDescriptor currentLoopVariable in base.GetProperties(context, value, attributes))
+            foreach (PropertyDescriptor baseProperty in base.GetProperties(context, value, attributes))
             {
-                oPD = currentLoopVariable;
+                oPD = baseProperty;
                 // The format itself is always hidden and read-only, so it is never listed in the
                 // grid.
                 if ((oPD.Name == "MCDIFrameFormat"))

@@ -20,16 +20,14 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific
         /// </summary>
         public override FrameString GetFrameString(ID3Frame frame)
         {
-            string frameValue;
             ID3ComposersFrame iFrame;
             string strTextAll;
 
             iFrame = (ID3ComposersFrame)frame;
             strTextAll = "";
-            foreach (string currentLoopVariable in iFrame.Composers)
+            foreach (string composer in iFrame.Composers)
             {
-                frameValue = currentLoopVariable;
-                strTextAll += (frameValue + "/");
+                strTextAll += (composer + "/");
             }
             // Drops the trailing "/" left by the loop; skipped when there were no composers, so
             // Substring never gets a negative length.
@@ -78,11 +76,11 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific
             PropertyDescriptor oPD;
             PropertyDescriptorCollection oReturnValue;
 
-            Attribute[] attrs = new Attribute[] {};
+            Attribute[] attrs;
             oReturnValue = new PropertyDescriptorCollection(null);
-            foreach (PropertyDescriptor currentLoopVariable in base.GetProperties(context, value, attributes))
+            foreach (PropertyDescriptor baseProperty in base.GetProperties(context, value, attributes))
             {
-                oPD = currentLoopVariable;
+                oPD = baseProperty;
                 if ((oPD.Name == "Composers"))
                 {
                     attrs = new Attribute[] {new TypeConverterAttribute(typeof(Editor.UltraID3LibExtender.TypeEditors.ID3ComposersConverter)), new EditorAttribute(typeof(UITypeEditor), typeof(UITypeEditor))};

@@ -34,11 +34,11 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific
             PropertyDescriptor oPD;
             PropertyDescriptorCollection oReturnValue;
 
-            Attribute[] attrs = new Attribute[] {};
+            Attribute[] attrs;
             oReturnValue = new PropertyDescriptorCollection(null);
-            foreach (PropertyDescriptor currentLoopVariable in base.GetProperties(context, value, attributes))
+            foreach (PropertyDescriptor baseProperty in base.GetProperties(context, value, attributes))
             {
-                oPD = currentLoopVariable;
+                oPD = baseProperty;
                 if ((oPD.Name == "Duration"))
                 {
                     attrs = new Attribute[] {new EditorAttribute(typeof(Editor.UltraID3LibExtender.TypeEditors.ID3DurationHoursMinutesEditor), typeof(UITypeEditor)), new TypeConverterAttribute(typeof(Editor.UltraID3LibExtender.TypeEditors.ID3DurationHoursMinutesConverter))};

@@ -30,11 +30,11 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific
             PropertyDescriptor oPD;
             PropertyDescriptorCollection oReturnValue;
 
-            Attribute[] attrs = new Attribute[] {};
+            Attribute[] attrs;
             oReturnValue = new PropertyDescriptorCollection(null);
-            foreach (PropertyDescriptor currentLoopVariable in base.GetProperties(context, value, attributes))
+            foreach (PropertyDescriptor baseProperty in base.GetProperties(context, value, attributes))
             {
-                oPD = currentLoopVariable;
+                oPD = baseProperty;
                 // Only this property is changed; all others are listed as the base returns them.
                 if ((oPD.Name == "EncapsulatedObject"))
                 {

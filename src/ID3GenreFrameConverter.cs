@@ -45,11 +45,11 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific
             PropertyDescriptor oPD;
             PropertyDescriptorCollection oReturnValue;
 
-            Attribute[] attrs = new Attribute[] {};
+            Attribute[] attrs;
             oReturnValue = new PropertyDescriptorCollection(null);
-            foreach (PropertyDescriptor currentLoopVariable in base.GetProperties(context, value, attributes))
+            foreach (PropertyDescriptor baseProperty in base.GetProperties(context, value, attributes))
             {
-                oPD = currentLoopVariable;
+                oPD = baseProperty;
                 // All other properties pass through unchanged, in base order.
                 if ((oPD.Name == "Genre"))
                 {
