@@ -25,7 +25,6 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific
             PropertyDescriptorCollection oReturnValue;
 
             Attribute[] attrs;
-            System.Exception exc;
 
             // If the value is not this frame type, the format falls back to the enum default and
             // filtering still runs on that default.
@@ -33,8 +32,7 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific
             {
                 oFrame = (ID3CompactDiscIdentifierFrame)value;
                 oFormat = oFrame.MCDIFrameFormat;
-            } catch (System.Exception ex) {
-                exc = ex;
+            } catch (System.Exception) {
                 oFormat = default(MCDIFrameFormats);
             }
 

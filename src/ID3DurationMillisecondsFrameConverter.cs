@@ -19,7 +19,6 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific
         public override FrameString GetFrameString(ID3Frame frame)
         {
             ID3DurationMillisecondsFrame iFrame;
-            FrameString fsReturnValue;
             string strText;
 
             iFrame = (ID3DurationMillisecondsFrame)frame;
@@ -28,8 +27,7 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific
             {
                 strText = Conversions.ToString(iFrame.DurationMilliseconds);
             }
-            fsReturnValue = new FrameString(strText, iFrame.FrameFlags, iFrame.TextEncodingType);
-            return fsReturnValue;
+            return new FrameString(strText, iFrame.FrameFlags, iFrame.TextEncodingType);
         }
 
         /// <summary>
@@ -39,7 +37,6 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific
         public override ID3Frame GetFrameFromFrameString(FrameString fs)
         {
             ID3DurationMillisecondsFrame oFrame;
-            ID3Frame oReturnValue;
 
             oFrame = new ID3DurationMillisecondsFrame();
             // The frame is built without an encoding, so the encoding is set from the string
@@ -47,8 +44,7 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific
             oFrame.TextEncodingType = fs.TextEncoding;
             oFrame.DurationMilliseconds = (fs.Text == "") ? (long?)null : Conversions.ToLong(fs.Text);
             oFrame.FrameFlags = fs.Flags;
-            oReturnValue = oFrame;
-            return oReturnValue;
+            return oFrame;
         }
     }
 }
