@@ -19,7 +19,7 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific {
         /// property passes through unchanged and keeps its order.
         /// </summary>
         public override PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, object value, System.Attribute[] attributes) {
-            PropertyDescriptorCollection unexpandableProperties = new PropertyDescriptorCollection(null);
+            PropertyDescriptorCollection properties = new PropertyDescriptorCollection(null);
             foreach (PropertyDescriptor baseProperty in base.GetProperties(context, value, attributes)) {
                 PropertyDescriptor property = baseProperty;
                 if (property.Name == "InvolvedPersonList") {
@@ -32,9 +32,9 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific {
                         new TypeConverterAttribute(typeof(ID3InvolvedPeopleListConverter))
                     );
                 }
-                unexpandableProperties.Add(property);
+                properties.Add(property);
             }
-            return unexpandableProperties;
+            return properties;
         }
     }
 }

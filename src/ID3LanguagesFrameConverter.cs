@@ -28,7 +28,7 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific {
         /// as they are, so the set and order of properties stays the same.
         /// </summary>
         public override PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, object value, System.Attribute[] attributes) {
-            PropertyDescriptorCollection unexpandableProperties = new PropertyDescriptorCollection(null);
+            PropertyDescriptorCollection properties = new PropertyDescriptorCollection(null);
             foreach (PropertyDescriptor baseProperty in base.GetProperties(context, value, attributes)) {
                 PropertyDescriptor property = baseProperty;
                 if (property.Name == "Languages") {
@@ -40,9 +40,9 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific {
                         new EditorAttribute(typeof(LanguageEditor), typeof(UITypeEditor))
                     );
                 }
-                unexpandableProperties.Add(property);
+                properties.Add(property);
             }
-            return unexpandableProperties;
+            return properties;
         }
     }
 }

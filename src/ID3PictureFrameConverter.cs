@@ -11,7 +11,7 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific {
     /// </summary>
     internal class ID3PictureFrameConverter : FrameExpandableConverter {
         public override PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, object value, System.Attribute[] attributes) {
-            PropertyDescriptorCollection unexpandableProperties = new PropertyDescriptorCollection(null);
+            PropertyDescriptorCollection properties = new PropertyDescriptorCollection(null);
             // Every descriptor other than "Picture" is added unchanged and in its original order.
             foreach (PropertyDescriptor baseProperty in base.GetProperties(context, value, attributes)) {
                 PropertyDescriptor property = baseProperty;
@@ -25,9 +25,9 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific {
                         new TypeConverterAttribute(typeof(ExpandableObjectConverter))
                     );
                 }
-                unexpandableProperties.Add(property);
+                properties.Add(property);
             }
-            return unexpandableProperties;
+            return properties;
         }
     }
 }
