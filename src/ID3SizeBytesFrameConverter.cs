@@ -8,8 +8,8 @@ namespace TelraTia.Editor.UltraID3LibExtender.FrameSpecific {
     class ID3SizeBytesFrameConverter : FrameStringExpandableConverter {
         #region FrameStringExpandableConverter specific
         public override FrameString GetFrameString(ID3Frame frame) {
-            ID3SizeBytesFrame sizeBytes = (ID3SizeBytesFrame)frame;
-            return new FrameString((sizeBytes.SizeBytes == null) ? "" : sizeBytes.SizeBytes.ToString(), sizeBytes.FrameFlags, sizeBytes.TextEncodingType);
+            ID3SizeBytesFrame sizeFrame = (ID3SizeBytesFrame)frame;
+            return new FrameString((sizeFrame.SizeBytes == null) ? "" : sizeFrame.SizeBytes.ToString(), sizeFrame.FrameFlags, sizeFrame.TextEncodingType);
         }
 
         public override ID3Frame GetFrameFromFrameString(FrameString fs) {
